@@ -1,0 +1,54 @@
+namespace GarraRex.Data
+{
+    using System.Data.EntityClient;
+    using System.Data.Objects;
+    using System.Data.Objects.DataClasses;
+    
+    public class EFDemoEntities : ObjectContext
+    {
+        public const string ConnectionString = "name=EFDemoEntities";
+        public const string ContainerName = "EFDemoEntities";
+        private ObjectSet<Address> _addresses;
+        private ObjectSet<Person> _people;
+    
+        /// <summary>
+        /// Both names must match the config entry and model container, or construction fails.
+        /// </summary>
+        public EFDemoEntities() : 
+                base("name=EFDemoEntities", "EFDemoEntities")
+        {
+            // Lazy loading only works while this context is alive; DataAdmin disposes it right
+            // after querying.
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        
+        public EFDemoEntities(string connectionString) : 
+                base(connectionString, "EFDemoEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        
+        public EFDemoEntities(EntityConnection connection) : 
+                base(connection, "EFDemoEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        
+        public ObjectSet<Address> Addresses
+        {
+            get
+            {
+                // Each set is created once on first access and reused for the context's lifetime.
+                return (_addresses  ?? (_addresses = CreateObjectSet<Address>("Addresses")));
+            }
+        }
+        
+        public ObjectSet<Person> People
+        {
+            get
+            {
+                return (_people  ?? (_people = CreateObjectSet<Person>("People")));
+            }
+        }
+    }
+}
