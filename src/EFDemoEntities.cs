@@ -15,7 +15,7 @@ namespace GarraRex.Data
         /// Both names must match the config entry and model container, or construction fails.
         /// </summary>
         public EFDemoEntities() : 
-                base("name=EFDemoEntities", "EFDemoEntities")
+                base(ConnectionString, ContainerName)
         {
             // Lazy loading only works while this context is alive; DataAdmin disposes it right
             // after querying.
@@ -23,13 +23,13 @@ namespace GarraRex.Data
         }
         
         public EFDemoEntities(string connectionString) : 
-                base(connectionString, "EFDemoEntities")
+                base(connectionString, ContainerName)
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
         
         public EFDemoEntities(EntityConnection connection) : 
-                base(connection, "EFDemoEntities")
+                base(connection, ContainerName)
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
