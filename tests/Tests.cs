@@ -19,9 +19,7 @@ public class Tests {
 		File.Delete("EFDemo.db");
 		using(var e = new EFDemoEntities("name=EFDemoEntities")) {
 			e.ExecuteStoreCommand(File.ReadAllText("../../../../../src/EFDemo.sql"));
-			var p = new Person();
-			p.Addresses.Add(new Address());
-			e.People.AddObject(p);
+			e.People.AddObject(new Person { Addresses = { new Address() } });
 			e.People.AddObject(new Person());
 			e.SaveChanges();
 		}
